@@ -16,9 +16,9 @@ namespace ZalleDor
 
                 if (ApplicationPath.FileExists(path))
                 {
-                    foreach (string Item in FileFunctions.ReadAsciiFile(path, true))
+                    foreach (string line in FileFunctions.ReadAsciiFile(path, true))
                     {
-                        LoTWCalls.Add(StringFunctions.ParseCommaDelimitedData(Item)[0]);
+                        LoTWCalls.Add(StringFunctions.ParseCommaDelimitedData(line)[0]);
                     }
                 }
             }

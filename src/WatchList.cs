@@ -37,16 +37,16 @@ namespace ZalleDor
                 if (ApplicationPath.FileExists(path))
                 {
 
-                    foreach (string Item in FileFunctions.ReadAsciiFile(path, true))
+                    foreach (string line in FileFunctions.ReadAsciiFile(path, true))
                     {
-                        var Recs = new VariablesWatchListRecords();
-                        List<string> data = StringFunctions.ParseCommaDelimitedData(Item);
+                        var record = new VariablesWatchListRecords();
+                        List<string> data = StringFunctions.ParseCommaDelimitedData(line);
 
-                        Recs.Call = data[0];
-                        Recs.Description = data[1];
+                        record.Call = data[0];
+                        record.Description = data[1];
 
                         // Add the Record to the List
-                        WatchListRecords.WatchlistRecords.Add(Recs);
+                        WatchListRecords.WatchlistRecords.Add(record);
 
                     }
 
@@ -80,9 +80,9 @@ namespace ZalleDor
         {
             try
             {
-                var Find = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+                var record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
 
-                if (Find != null) return true;
+                if (record != null) return true;
                 else return false;
             }
             catch (Exception)

@@ -62,9 +62,7 @@ namespace ZalleDor
 
         public static string SearchWatchList(string Callsign)
         {
-            VariablesWatchListRecords record;
-
-            record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+            VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
 
             // Make sure i got something
             if (record != null)
